@@ -7,7 +7,7 @@ namespace MelriVik.Omni.Domain.DataModel.Loyalty.Baskets
     public enum HospMode
     {
         /// <summary>
-        /// None is zero, the default when the mode is unset; values follow declaration order.
+        /// None is zero, the default when the mode is unset; each other mode is its own flag bit.
         /// </summary>
         [EnumMember]
         None,
@@ -16,6 +16,6 @@ namespace MelriVik.Omni.Domain.DataModel.Loyalty.Baskets
         [EnumMember]
         Takeaway,
         [EnumMember]
-        Delivery
+        Delivery = 4
     }
 }
